@@ -42,11 +42,9 @@ if(PlayerPrefs.HasKey("crystal_save"))
 		save_time+=10;
 		Debug.Log("money, crystal - save");
 		}
-		// Copied before the clamp below, so the garage may see an out-of-range value for one
-		// frame.
-		menugarage. coins=crystal1;
 				crystal1=Mathf.Clamp(crystal1, 0, 99);
 				money1=Mathf.Clamp(money1, 0, 99999);
+		menugarage. coins=crystal1;
 
 	}
 }

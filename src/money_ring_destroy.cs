@@ -8,8 +8,7 @@ public AudioClip money_ring;
  {
         GetComponent<AudioSource>().clip = money_ring;
 GetComponent<AudioSource>().Play();
-// Destroying the object stops its AudioSource, cutting off any clip longer than one second.
-Invoke("Destroystart",1);
+Invoke("Destroystart",money_ring.length);
 	}
 	void Destroystart()
 	{

@@ -1,0 +1,3 @@
+public class menugarage {
+	public static float coins;
+}
